@@ -403,7 +403,7 @@ namespace PrilaNor
             if (mOutputFolderPath == null || mOutputFolderPath == string.Empty)
             {
                 // Set default image converted file path.
-                mOutputFolderPath = mInputFolderPath + "\\Converted";
+                mOutputFolderPath = Path.Combine(mInputFolderPath, "Converted");
             }
             lblOutputFolder.Text = mOutputFolderPath + mOutputSizeName;
         }
@@ -425,7 +425,7 @@ namespace PrilaNor
 
             pgbImage.Value = 5;
 
-            Bitmap paletteBitmap = (Bitmap)Bitmap.FromFile(System.Windows.Forms.Application.StartupPath + "\\def.BMP");
+            Bitmap paletteBitmap = (Bitmap)Bitmap.FromFile(Path.Combine(System.Windows.Forms.Application.StartupPath, "def.BMP"));
 
             int nWidth = 0;
             int nHeight = 0;
@@ -528,7 +528,7 @@ namespace PrilaNor
 
         private string GetOutFileName()
         {
-            string sOutFileEnd = "\\";
+            string sOutFileEnd = Path.DirectorySeparatorChar.ToString();
             switch (mintFileName)
             {
                 case 0:
@@ -712,6 +712,7 @@ namespace PrilaNor
                 case 9: mOutputSizeName = @"\SR244x153"; break;
                 default: mOutputSizeName = @"\Custom"; break;
             }
+            mOutputSizeName = mOutputSizeName.Replace('\\', Path.DirectorySeparatorChar);
         }
 
         private void LoadPreviewImage(string sFile)
