@@ -102,8 +102,10 @@ namespace PrilaNor.Tests
             Start(mode: 1, size: 0);
 
             string[] expected = { "a.png", "b.JPG", "c.jpeg", "d.bmp" };
-            Assert.Equal(expected, Get<ListBox>("lbxFiles").Items.Cast<string>().OrderBy(s => s));
-            Assert.Empty(Get<CheckedListBox>("lbxSelectFiles").Items.Cast<string>().Except(expected));
+            foreach (ListBox list in new ListBox[] { Get<ListBox>("lbxFiles"), Get<CheckedListBox>("lbxSelectFiles") })
+            {
+                Assert.Equal(expected, list.Items.Cast<string>().OrderBy(s => s));
+            }
         }
 
         [Fact]

@@ -20,8 +20,8 @@ namespace System.Drawing.IshidaImageLib.ColorProcessing
             mDithering = dithering;
         }
 
-        // Returns a bitmap of the image's size in the (8 bits a pixel indexed) pixel format, whose palette
-        // is the colour table of the palette image.
+        // Returns a bitmap of the image's size in the pixel format (8 bits a pixel, indexed, as the form
+        // asks), whose palette is the colour table of the palette image.
         public Bitmap Convert(Image image, Image paletteImage, PixelFormat pixelFormat)
         {
             Color[] palette = paletteImage.Palette.Entries;
