@@ -1,4 +1,3 @@
-using System;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -11,12 +10,12 @@ namespace PrilaNor
             InitializeComponent();
 
             Assembly assembly = Assembly.GetExecutingAssembly();
-            string product = ((AssemblyProductAttribute)Attribute.GetCustomAttribute(assembly, typeof(AssemblyProductAttribute))).Product;
+            string product = assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
             this.Text = "About " + product;
             lblProductName.Text = product;
             lblVersion.Text = "Version " + assembly.GetName().Version.ToString();
-            lblCopyright.Text = ((AssemblyCopyrightAttribute)Attribute.GetCustomAttribute(assembly, typeof(AssemblyCopyrightAttribute))).Copyright;
-            tbDescription.Text = ((AssemblyDescriptionAttribute)Attribute.GetCustomAttribute(assembly, typeof(AssemblyDescriptionAttribute))).Description;
+            lblCopyright.Text = assembly.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright;
+            tbDescription.Text = assembly.GetCustomAttribute<AssemblyDescriptionAttribute>().Description;
         }
     }
 }
