@@ -76,6 +76,7 @@ namespace PrilaNor
             lblSource.Text = mInputFolderPath;
             SaveAppSettings();
             PopulateFiles();
+            SetStatus();
         }
 
         private void btnStart_Click(object sender, EventArgs e)
@@ -336,7 +337,7 @@ namespace PrilaNor
 
         private void btnSelectAll_Click(object sender, EventArgs e)
         {
-            lbxFiles.Items.Clear();
+            btnUnSelectAll_Click(sender, e);
             for (int i = 0; i < this.lbxSelectFiles.Items.Count; i++)
             {
                 this.lbxSelectFiles.SetSelected(i, true);
@@ -346,12 +347,12 @@ namespace PrilaNor
 
         private void btnUnSelectAll_Click(object sender, EventArgs e)
         {
+            lbxFiles.Items.Clear();
             for (int i = 0; i < this.lbxSelectFiles.Items.Count; i++)
             {
                 this.lbxSelectFiles.SetItemChecked(i, false);
                 this.lbxSelectFiles.SetSelected(i, true);
             }
-            lbxFiles.Items.Clear();
         }
 
         private void lbxSelectFiles_SelectedIndexChanged(object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -196,19 +197,42 @@ namespace PrilaNor.Tests
             Assert.False(Directory.Exists(Path.Combine(mFolder, "Converted")));
         }
 
+        // Answers each window opened over the main one with its accept button, noting its title.
+        private Timer AnswerDialogs(List<string> titles)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != mForm).ToList())
+                {
+                    titles.Add(dialog.Text);
+                    dialog.AcceptButton.PerformClick();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private void Tick(CheckedListBox files, string name)
+        {
+            files.SetSelected(files.Items.IndexOf(name), true);
+            files.SetItemChecked(files.Items.IndexOf(name), true);
+        }
+
         [Fact]
-        public void AutomaticConversionSavesEachTickedFile()
+        public void AutomaticConversionSavesEachTickedFileOnce()
         {
             MakePicture("a.png", 40, 40, ImageFormat.Png);
             MakePicture("b.bmp", 40, 40, ImageFormat.Bmp);
             MakePicture("c.jpg", 40, 40, ImageFormat.Jpeg);
             Start(mode: 0, size: 2);
+            var dialogs = new List<string>();
+            Timer timer = AnswerDialogs(dialogs);
+            // The folder dialog opens on the saved folder; OK keeps it.
+            Get<ToolStripMenuItem>("mnuOpenFolder").PerformClick();
             CheckedListBox files = Get<CheckedListBox>("lbxSelectFiles");
-            foreach (string name in new[] { "a.png", "c.jpg" })
-            {
-                files.SetSelected(files.Items.IndexOf(name), true);
-                files.SetItemChecked(files.Items.IndexOf(name), true);
-            }
+            Tick(files, "a.png");
+            Tick(files, "c.jpg");
             string sizeFolder = Path.Combine(mFolder, "Converted", "UNI84x47");
 
             Click("btnStart");
@@ -222,13 +246,18 @@ namespace PrilaNor.Tests
             Assert.Equal("3", Get<TextBox>("tbFileNumber").Text);
             Assert.Equal("Converting Image 2 of 2", Get<Label>("lblFileStatus").Text);
 
+            Click("btnUnSelectAll");
+            Tick(files, "b.bmp");
+            Click("btnSelectAll");
             Get<RadioButton>("rbFileNameOriginal").Checked = true;
             Get<TextBox>("tbFileNameExt").Text = "_s";
             Click("btnStart");
+            timer.Dispose();
 
-            Assert.True(File.Exists(Path.Combine(sizeFolder, "a_s.BMP")));
-            Assert.True(File.Exists(Path.Combine(sizeFolder, "c_s.BMP")));
-            Assert.Equal(4, Directory.GetFiles(sizeFolder).Length);
+            Assert.Equal(new[] { "a_s.BMP", "b_s.BMP", "c_s.BMP" }, Directory.GetFiles(sizeFolder, "*_s.BMP").Select(Path.GetFileName).OrderBy(s => s));
+            Assert.Equal(5, Directory.GetFiles(sizeFolder).Length);
+            // Only the folder dialog opened: no error box.
+            Assert.Equal(new string[0], dialogs.Skip(1));
         }
 
         [Fact]
