@@ -653,7 +653,7 @@ namespace PrilaNor
             }
             catch (ConfigurationException ex)
             {
-                string filename = ((ConfigurationException)(ex.InnerException)).Filename;
+                string filename = ((ConfigurationException)(ex.InnerException ?? ex)).Filename;
                 MessageBox.Show("PrilaNor has detected that your user settings file has become corrupted. \nThis may be due to a crash or improper exiting of the program. PrilaNor must reset your \nuser settings in order to continue. \n\nIshida Image converter will close automatically! \nPlease restart PrilaNor after pressing Ok button!", "Error - Ishida Image Conveter - ReadAppSettings", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 File.Delete(filename);
                 PrilaNor.Properties.Settings.Default.Reload();
