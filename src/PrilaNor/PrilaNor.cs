@@ -475,7 +475,9 @@ namespace PrilaNor
             if (mintRotationAngle > 0)
             {
                 System.Drawing.IshidaImageLib.ImageResize.IRotate oRotate = new ImageRotate();
+                Bitmap sourceBitmap = inBitmap;
                 inBitmap = (Bitmap)oRotate.Rotate(inBitmap, mintRotationAngle);
+                sourceBitmap.Dispose();
                 oRotate = null;
             }
 
@@ -483,7 +485,9 @@ namespace PrilaNor
 
             int sourcePixelMoveingSpeed = trbZoomLevel.Value;
 
+            Bitmap fullSizeBitmap = inBitmap;
             inBitmap = (Bitmap)oResize.Resize(inBitmap, nWidth, nHeight, mintAnchor, sourcePixelMoveingSpeed, mintAnchorHorizontal, mintAnchorVertical);
+            fullSizeBitmap.Dispose();
 
             pgbImage.Value = 20;
 
@@ -496,6 +500,8 @@ namespace PrilaNor
                 new System.Drawing.IshidaImageLib.ColorProcessing.FloydSteinbergDithering());
 
             outBitmap = oQuantizer.Convert(inBitmap, paletteBitmap, PixelFormat.Format8bppIndexed);
+            inBitmap.Dispose();
+            paletteBitmap.Dispose();
 
             pgbImage.Value = 90;
 
@@ -724,6 +730,7 @@ namespace PrilaNor
                 mintRotationAngle = 0;
             }
 
+            if (pbxOriginal.Image != null) { pbxOriginal.Image.Dispose(); }
             this.pbxOriginal.Image = null;
             Bitmap tempBitmap = (Bitmap)(Bitmap.FromFile(mInputFileName));
             pbxOriginal.Image = tempBitmap;
