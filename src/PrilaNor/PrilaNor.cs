@@ -464,9 +464,9 @@ namespace PrilaNor
                     nWidth = 244; nHeight = 153;
                     break;
                 default: //Custom
-                    if (IsNumeric(tbCustomWidth.Text)) { nWidth = Convert.ToInt32(tbCustomWidth.Text); }
+                    if (IsNumeric(tbCustomWidth.Text) && Convert.ToInt32(tbCustomWidth.Text) > 0) { nWidth = Convert.ToInt32(tbCustomWidth.Text); }
                     else { nWidth = 10; tbCustomWidth.Text = nWidth.ToString(); }
-                    if (IsNumeric(tbCustomHeight.Text)) { nHeight = Convert.ToInt32(tbCustomHeight.Text); }
+                    if (IsNumeric(tbCustomHeight.Text) && Convert.ToInt32(tbCustomHeight.Text) > 0) { nHeight = Convert.ToInt32(tbCustomHeight.Text); }
                     else { nHeight = 10; tbCustomHeight.Text = nHeight.ToString(); }
                     break;
             }
@@ -697,10 +697,11 @@ namespace PrilaNor
         {
             try
             {
-                double.Parse(value.ToString(), System.Globalization.NumberStyles.Any);
+                int.Parse(value.ToString());
                 return true;
             }
             catch (FormatException) { return false; }
+            catch (OverflowException) { return false; }
         }
 
         private void SetSizeName()

@@ -310,6 +310,15 @@ namespace PrilaNor.Tests
 
             Assert.Equal(new Size(10, 30), Output().Size);
             Assert.Equal("10", Get<TextBox>("tbCustomWidth").Text);
+
+            // A decimal, a number too big for a whole number and 0 are no width either: leaving the field turns each into 10.
+            foreach (string width in new[] { "12.5", "3000000000", "0" })
+            {
+                Get<TextBox>("tbCustomWidth").Text = width;
+                mForm.ActiveControl = Get<TextBox>("tbCustomWidth");
+                mForm.ActiveControl = Get<TextBox>("tbCustomHeight");
+                Assert.Equal("10", Get<TextBox>("tbCustomWidth").Text);
+            }
         }
 
         [Fact]
