@@ -274,6 +274,7 @@ namespace PrilaNor
         {
             try
             {
+                if (this.lbxFiles.SelectedItem == null) { return; }
                 LoadPreviewImage((string)this.lbxFiles.SelectedItem);
                 ConvertImage();
             }
@@ -357,6 +358,7 @@ namespace PrilaNor
 
         private void lbxSelectFiles_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (this.lbxSelectFiles.SelectedItem == null) { return; }
             LoadPreviewImage((string)this.lbxSelectFiles.SelectedItem);
         }
 

@@ -252,6 +252,8 @@ namespace PrilaNor.Tests
             Get<RadioButton>("rbFileNameOriginal").Checked = true;
             Get<TextBox>("tbFileNameExt").Text = "_s";
             Click("btnStart");
+            // Unticking the file last converted takes away the hidden list's selection: no error box either.
+            files.SetItemChecked(files.SelectedIndex, false);
             timer.Dispose();
 
             Assert.Equal(new[] { "a_s.BMP", "b_s.BMP", "c_s.BMP" }, Directory.GetFiles(sizeFolder, "*_s.BMP").Select(Path.GetFileName).OrderBy(s => s));
