@@ -485,10 +485,8 @@ namespace PrilaNor
 
             System.Drawing.IshidaImageLib.ImageResize.IResize oResize = new ImageResize();
 
-            int sourcePixelMoveingSpeed = trbZoomLevel.Value;
-
             Bitmap fullSizeBitmap = inBitmap;
-            inBitmap = (Bitmap)oResize.Resize(inBitmap, nWidth, nHeight, mintAnchor, sourcePixelMoveingSpeed, mintAnchorHorizontal, mintAnchorVertical);
+            inBitmap = (Bitmap)oResize.Resize(inBitmap, nWidth, nHeight, mintAnchor, trbZoomLevel.Value, mintAnchorHorizontal, mintAnchorVertical);
             fullSizeBitmap.Dispose();
 
             pgbImage.Value = 20;
