@@ -815,11 +815,11 @@ namespace PrilaNor
             try
             {
                 sCtrl = Ctrl.Text;
-                sCtrl = resourceMgr.GetString("ImageConverter_" + Ctrl.Name.ToString(), ci);
+                sCtrl = resourceMgr.GetString("ImageConverter_" + Ctrl.Name, ci);
             }
             catch (MissingManifestResourceException)
             {
-                MessageBox.Show("Cannot open the iic resourses file for the culture:" + ci.Name.ToString(), "Error - ImageConverter_getResString", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Cannot open the iic resourses file for the culture:" + ci.Name, "Error - ImageConverter_getResString", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 if (ci.Name == "en-US")
                 {
                     sCtrl = Ctrl.Text;
@@ -842,7 +842,7 @@ namespace PrilaNor
             try
             {
                 sCtrl = Ctrl.Text;
-                sCtrl = resourceMgr.GetString("ImageConverter_" + Ctrl.Name.ToString(), ci);
+                sCtrl = resourceMgr.GetString("ImageConverter_" + Ctrl.Name, ci);
             }
             catch (Exception ex)
             {
@@ -861,7 +861,7 @@ namespace PrilaNor
                 {
 
                     Color c = source.GetPixel(x, y);
-                    int grayscales = (int)(((float)c.R * 0.3) + ((float)c.G * 0.59) + ((float)c.B * .11));
+                    int grayscales = (int)((c.R * 0.3) + (c.G * 0.59) + (c.B * .11));
                     bm.SetPixel(x, y, Color.FromArgb(grayscales, grayscales, grayscales));
                 }
             }
