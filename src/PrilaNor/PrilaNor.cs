@@ -785,17 +785,17 @@ namespace PrilaNor
                 this.mnuSetLanguage2.Text = getResString(this.mnuSetLanguage2);
                 this.btnRotate.Text = getResString(this.btnRotate);
 
-                mSizeNames[0] = resourceMgr.GetString("ImageConverter_cmbSizeItem_1", ci); ;
-                mSizeNames[1] = resourceMgr.GetString("ImageConverter_cmbSizeItem_2", ci); ;
-                mSizeNames[2] = resourceMgr.GetString("ImageConverter_cmbSizeItem_3", ci); ;
-                mSizeNames[3] = resourceMgr.GetString("ImageConverter_cmbSizeItem_4", ci); ;
-                mSizeNames[4] = resourceMgr.GetString("ImageConverter_cmbSizeItem_5", ci); ;
-                mSizeNames[5] = resourceMgr.GetString("ImageConverter_cmbSizeItem_6", ci); ;
-                mSizeNames[6] = resourceMgr.GetString("ImageConverter_cmbSizeItem_7", ci); ;
-                mSizeNames[7] = resourceMgr.GetString("ImageConverter_cmbSizeItem_8", ci); ;
-                mSizeNames[8] = resourceMgr.GetString("ImageConverter_cmbSizeItem_9", ci); ;
-                mSizeNames[9] = resourceMgr.GetString("ImageConverter_cmbSizeItem_10", ci); ;
-                mSizeNames[10] = resourceMgr.GetString("ImageConverter_cmbSizeItem_11", ci); ;
+                mSizeNames[0] = resourceMgr.GetString("ImageConverter_cmbSizeItem_1", ci);
+                mSizeNames[1] = resourceMgr.GetString("ImageConverter_cmbSizeItem_2", ci);
+                mSizeNames[2] = resourceMgr.GetString("ImageConverter_cmbSizeItem_3", ci);
+                mSizeNames[3] = resourceMgr.GetString("ImageConverter_cmbSizeItem_4", ci);
+                mSizeNames[4] = resourceMgr.GetString("ImageConverter_cmbSizeItem_5", ci);
+                mSizeNames[5] = resourceMgr.GetString("ImageConverter_cmbSizeItem_6", ci);
+                mSizeNames[6] = resourceMgr.GetString("ImageConverter_cmbSizeItem_7", ci);
+                mSizeNames[7] = resourceMgr.GetString("ImageConverter_cmbSizeItem_8", ci);
+                mSizeNames[8] = resourceMgr.GetString("ImageConverter_cmbSizeItem_9", ci);
+                mSizeNames[9] = resourceMgr.GetString("ImageConverter_cmbSizeItem_10", ci);
+                mSizeNames[10] = resourceMgr.GetString("ImageConverter_cmbSizeItem_11", ci);
 
                 FillSizeCombo();
 
