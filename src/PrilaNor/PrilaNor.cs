@@ -593,7 +593,7 @@ namespace PrilaNor
 
             for (int i = 0; i < 11; i++)
             {
-                if ((mSizeNames[i].Length > 1 | !mSizeNames[i].StartsWith("//")) && !mSizeNames[i].StartsWith("//"))
+                if (!mSizeNames[i].StartsWith("//"))
                 {
                     mintSizes[cmbSize.Items.Count] = i;
                     cmbSize.Items.Add(mSizeNames[i]);
