@@ -582,9 +582,9 @@ namespace PrilaNor
 
         private string RightJustZero(int nInput, int nDigits)
         {
-            string strSpaces = nInput.ToString();
-            strSpaces = strSpaces.PadLeft(nDigits, '0');
-            return strSpaces;
+            string strPadded = nInput.ToString();
+            strPadded = strPadded.PadLeft(nDigits, '0');
+            return strPadded;
         }
 
         private void FillSizeCombo()
